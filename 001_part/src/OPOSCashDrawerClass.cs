@@ -1,0 +1,682 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace OposCashDrawer_CCO
+{
+	[ComImport, ComSourceInterfaces("OposCashDrawer_CCO._IOPOSCashDrawerEvents\0\0"), Guid("CCB90042-B81E-11D2-AB74-0040054C3719"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
+	public class OPOSCashDrawerClass : IOPOSCashDrawer, OPOSCashDrawer, _IOPOSCashDrawerEvents_Event, IOPOSCashDrawer_1_9, IOPOSCashDrawer_1_8, IOPOSCashDrawer_1_5
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64), DispId(1)]
+		public virtual extern void SODataDummy([In] int Status);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2), TypeLibFunc((short)64)]
+		public virtual extern void SODirectIO([In] int EventNumber, [In][Out] ref int pData, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string pString);
+
+		[DispId(3), TypeLibFunc((short)64), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void SOErrorDummy([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In][Out] ref int pErrorResponse);
+
+		[TypeLibFunc((short)64), DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void SOOutputCompleteDummy([In] int OutputID);
+
+		[DispId(5), TypeLibFunc((short)64), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void SOStatusUpdate([In] int Data);
+
+		[DispId(9), TypeLibFunc((short)64), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern int SOProcessID();
+
+		[DispId(31), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern int CheckHealth([In] int Level);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(32)]
+		public virtual extern int ClaimDevice([In] int Timeout);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(35)]
+		public virtual extern int Close();
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(36)]
+		public virtual extern int DirectIO([In] int Command, [In][Out] ref int pData, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string pString);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(37)]
+		public virtual extern int Open([In][MarshalAs(UnmanagedType.BStr)] string DeviceName);
+
+		[DispId(38), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern int ReleaseDevice();
+
+		[DispId(60), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern int OpenDrawer();
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(61)]
+		public virtual extern int WaitForDrawerClose([In] int BeepTimeout, [In] int BeepFrequency, [In] int BeepDuration, [In] int BeepDelay);
+
+		[DispId(41), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern int ResetStatistics([In][MarshalAs(UnmanagedType.BStr)] string StatisticsBuffer);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(42)]
+		public virtual extern int RetrieveStatistics([In][Out][MarshalAs(UnmanagedType.BStr)] ref string pStatisticsBuffer);
+
+		[DispId(43), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern int UpdateStatistics([In][MarshalAs(UnmanagedType.BStr)] string StatisticsBuffer);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(46)]
+		public virtual extern int CompareFirmwareVersion([In][MarshalAs(UnmanagedType.BStr)] string FirmwareFileName, out int pResult);
+
+		[DispId(47), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern int UpdateFirmware([In][MarshalAs(UnmanagedType.BStr)] string FirmwareFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern void IOPOSCashDrawer_1_9.SODataDummy([In] int Status);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern void IOPOSCashDrawer_1_9.SODirectIO([In] int EventNumber, [In][Out] ref int pData, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string pString);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern void IOPOSCashDrawer_1_9.SOErrorDummy([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In][Out] ref int pErrorResponse);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern void IOPOSCashDrawer_1_9.SOOutputCompleteDummy([In] int OutputID);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern void IOPOSCashDrawer_1_9.SOStatusUpdate([In] int Data);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern int IOPOSCashDrawer_1_9.SOProcessID();
+
+		extern int IOPOSCashDrawer_1_9.OpenResult
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern string IOPOSCashDrawer_1_9.CheckHealthText
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_9.Claimed
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_9.DeviceEnabled
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+
+		extern bool IOPOSCashDrawer_1_9.FreezeEvents
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+
+		extern int IOPOSCashDrawer_1_9.ResultCode
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern int IOPOSCashDrawer_1_9.ResultCodeExtended
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern int IOPOSCashDrawer_1_9.State
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern string IOPOSCashDrawer_1_9.ControlObjectDescription
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		extern int IOPOSCashDrawer_1_9.ControlObjectVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern string IOPOSCashDrawer_1_9.ServiceObjectDescription
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		extern int IOPOSCashDrawer_1_9.ServiceObjectVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern string IOPOSCashDrawer_1_9.DeviceDescription
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		extern string IOPOSCashDrawer_1_9.DeviceName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_9.CheckHealth([In] int Level);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_9.ClaimDevice([In] int Timeout);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_9.Close();
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_9.DirectIO([In] int Command, [In][Out] ref int pData, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string pString);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_9.Open([In][MarshalAs(UnmanagedType.BStr)] string DeviceName);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_9.ReleaseDevice();
+
+		extern bool IOPOSCashDrawer_1_9.CapStatus
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_9.DrawerOpened
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_9.OpenDrawer();
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_9.WaitForDrawerClose([In] int BeepTimeout, [In] int BeepFrequency, [In] int BeepDuration, [In] int BeepDelay);
+
+		extern int IOPOSCashDrawer_1_9.BinaryConversion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+
+		extern int IOPOSCashDrawer_1_9.CapPowerReporting
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern int IOPOSCashDrawer_1_9.PowerNotify
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+
+		extern int IOPOSCashDrawer_1_9.PowerState
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_9.CapStatusMultiDrawerDetect
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_9.CapStatisticsReporting
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_9.CapUpdateStatistics
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_9.ResetStatistics([In][MarshalAs(UnmanagedType.BStr)] string StatisticsBuffer);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_9.RetrieveStatistics([In][Out][MarshalAs(UnmanagedType.BStr)] ref string pStatisticsBuffer);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_9.UpdateStatistics([In][MarshalAs(UnmanagedType.BStr)] string StatisticsBuffer);
+
+		extern bool IOPOSCashDrawer_1_9.CapCompareFirmwareVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_9.CapUpdateFirmware
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_9.CompareFirmwareVersion([In][MarshalAs(UnmanagedType.BStr)] string FirmwareFileName, out int pResult);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_9.UpdateFirmware([In][MarshalAs(UnmanagedType.BStr)] string FirmwareFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern void IOPOSCashDrawer_1_8.SODataDummy([In] int Status);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern void IOPOSCashDrawer_1_8.SODirectIO([In] int EventNumber, [In][Out] ref int pData, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string pString);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern void IOPOSCashDrawer_1_8.SOErrorDummy([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In][Out] ref int pErrorResponse);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern void IOPOSCashDrawer_1_8.SOOutputCompleteDummy([In] int OutputID);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern void IOPOSCashDrawer_1_8.SOStatusUpdate([In] int Data);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern int IOPOSCashDrawer_1_8.SOProcessID();
+
+		extern int IOPOSCashDrawer_1_8.OpenResult
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern string IOPOSCashDrawer_1_8.CheckHealthText
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_8.Claimed
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_8.DeviceEnabled
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+
+		extern bool IOPOSCashDrawer_1_8.FreezeEvents
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+
+		extern int IOPOSCashDrawer_1_8.ResultCode
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern int IOPOSCashDrawer_1_8.ResultCodeExtended
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern int IOPOSCashDrawer_1_8.State
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern string IOPOSCashDrawer_1_8.ControlObjectDescription
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		extern int IOPOSCashDrawer_1_8.ControlObjectVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern string IOPOSCashDrawer_1_8.ServiceObjectDescription
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		extern int IOPOSCashDrawer_1_8.ServiceObjectVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern string IOPOSCashDrawer_1_8.DeviceDescription
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		extern string IOPOSCashDrawer_1_8.DeviceName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_8.CheckHealth([In] int Level);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_8.ClaimDevice([In] int Timeout);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_8.Close();
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_8.DirectIO([In] int Command, [In][Out] ref int pData, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string pString);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_8.Open([In][MarshalAs(UnmanagedType.BStr)] string DeviceName);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_8.ReleaseDevice();
+
+		extern bool IOPOSCashDrawer_1_8.CapStatus
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_8.DrawerOpened
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_8.OpenDrawer();
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_8.WaitForDrawerClose([In] int BeepTimeout, [In] int BeepFrequency, [In] int BeepDuration, [In] int BeepDelay);
+
+		extern int IOPOSCashDrawer_1_8.BinaryConversion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+
+		extern int IOPOSCashDrawer_1_8.CapPowerReporting
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern int IOPOSCashDrawer_1_8.PowerNotify
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+
+		extern int IOPOSCashDrawer_1_8.PowerState
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_8.CapStatusMultiDrawerDetect
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_8.CapStatisticsReporting
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_8.CapUpdateStatistics
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_8.ResetStatistics([In][MarshalAs(UnmanagedType.BStr)] string StatisticsBuffer);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_8.RetrieveStatistics([In][Out][MarshalAs(UnmanagedType.BStr)] ref string pStatisticsBuffer);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_8.UpdateStatistics([In][MarshalAs(UnmanagedType.BStr)] string StatisticsBuffer);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern void IOPOSCashDrawer_1_5.SODataDummy([In] int Status);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern void IOPOSCashDrawer_1_5.SODirectIO([In] int EventNumber, [In][Out] ref int pData, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string pString);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern void IOPOSCashDrawer_1_5.SOErrorDummy([In] int ResultCode, [In] int ResultCodeExtended, [In] int ErrorLocus, [In][Out] ref int pErrorResponse);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern void IOPOSCashDrawer_1_5.SOOutputCompleteDummy([In] int OutputID);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern void IOPOSCashDrawer_1_5.SOStatusUpdate([In] int Data);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
+		extern int IOPOSCashDrawer_1_5.SOProcessID();
+
+		extern int IOPOSCashDrawer_1_5.OpenResult
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern string IOPOSCashDrawer_1_5.CheckHealthText
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_5.Claimed
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_5.DeviceEnabled
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+
+		extern bool IOPOSCashDrawer_1_5.FreezeEvents
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+
+		extern int IOPOSCashDrawer_1_5.ResultCode
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern int IOPOSCashDrawer_1_5.ResultCodeExtended
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern int IOPOSCashDrawer_1_5.State
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern string IOPOSCashDrawer_1_5.ControlObjectDescription
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		extern int IOPOSCashDrawer_1_5.ControlObjectVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern string IOPOSCashDrawer_1_5.ServiceObjectDescription
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		extern int IOPOSCashDrawer_1_5.ServiceObjectVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern string IOPOSCashDrawer_1_5.DeviceDescription
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		extern string IOPOSCashDrawer_1_5.DeviceName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_5.CheckHealth([In] int Level);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_5.ClaimDevice([In] int Timeout);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_5.Close();
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_5.DirectIO([In] int Command, [In][Out] ref int pData, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string pString);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_5.Open([In][MarshalAs(UnmanagedType.BStr)] string DeviceName);
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_5.ReleaseDevice();
+
+		extern bool IOPOSCashDrawer_1_5.CapStatus
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_5.DrawerOpened
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_5.OpenDrawer();
+
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern int IOPOSCashDrawer_1_5.WaitForDrawerClose([In] int BeepTimeout, [In] int BeepFrequency, [In] int BeepDuration, [In] int BeepDelay);
+
+		extern int IOPOSCashDrawer_1_5.BinaryConversion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+
+		extern int IOPOSCashDrawer_1_5.CapPowerReporting
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern int IOPOSCashDrawer_1_5.PowerNotify
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+
+		extern int IOPOSCashDrawer_1_5.PowerState
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+
+		extern bool IOPOSCashDrawer_1_5.CapStatusMultiDrawerDetect
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
+	}
+}
