@@ -64,6 +64,198 @@ namespace OposCashDrawer_CCO
 		[DispId(47), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern int UpdateFirmware([In][MarshalAs(UnmanagedType.BStr)] string FirmwareFileName);
 
+		[DispId(49)]
+		public virtual extern int OpenResult
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(49)]
+			get;
+		}
+
+		[DispId(13)]
+		public virtual extern string CheckHealthText
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(13)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[DispId(14)]
+		public virtual extern bool Claimed
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(14)]
+			get;
+		}
+
+		[DispId(17)]
+		public virtual extern bool DeviceEnabled
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(17)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(17)]
+			[param: In]
+			set;
+		}
+
+		[DispId(18)]
+		public virtual extern bool FreezeEvents
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(18)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(18)]
+			[param: In]
+			set;
+		}
+
+		[DispId(22)]
+		public virtual extern int ResultCode
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(22)]
+			get;
+		}
+
+		[DispId(23)]
+		public virtual extern int ResultCodeExtended
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(23)]
+			get;
+		}
+
+		[DispId(24)]
+		public virtual extern int State
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(24)]
+			get;
+		}
+
+		[DispId(25)]
+		public virtual extern string ControlObjectDescription
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(25)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[DispId(26)]
+		public virtual extern int ControlObjectVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(26)]
+			get;
+		}
+
+		[DispId(27)]
+		public virtual extern string ServiceObjectDescription
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(27)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[DispId(28)]
+		public virtual extern int ServiceObjectVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(28)]
+			get;
+		}
+
+		[DispId(29)]
+		public virtual extern string DeviceDescription
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(29)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[DispId(30)]
+		public virtual extern string DeviceName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(30)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[DispId(50)]
+		public virtual extern bool CapStatus
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(50)]
+			get;
+		}
+
+		[DispId(51)]
+		public virtual extern bool DrawerOpened
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(51)]
+			get;
+		}
+
+		[DispId(11)]
+		public virtual extern int BinaryConversion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(11)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(11)]
+			[param: In]
+			set;
+		}
+
+		[DispId(12)]
+		public virtual extern int CapPowerReporting
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(12)]
+			get;
+		}
+
+		[DispId(20)]
+		public virtual extern int PowerNotify
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(20)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(20)]
+			[param: In]
+			set;
+		}
+
+		[DispId(21)]
+		public virtual extern int PowerState
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(21)]
+			get;
+		}
+
+		[DispId(52)]
+		public virtual extern bool CapStatusMultiDrawerDetect
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(52)]
+			get;
+		}
+
+		[DispId(39)]
+		public virtual extern bool CapStatisticsReporting
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(39)]
+			get;
+		}
+
+		[DispId(40)]
+		public virtual extern bool CapUpdateStatistics
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(40)]
+			get;
+		}
+
+		[DispId(44)]
+		public virtual extern bool CapCompareFirmwareVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(44)]
+			get;
+		}
+
+		[DispId(45)]
+		public virtual extern bool CapUpdateFirmware
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(45)]
+			get;
+		}
+
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)64)]
 		extern void IOPOSCashDrawer_1_9.SODataDummy([In] int Status);
 

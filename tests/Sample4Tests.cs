@@ -1,0 +1,108 @@
+extern alias Sample4;
+
+using Microsoft.PointOfService;
+using Xunit;
+
+public class Sample4Tests : FormDriver
+{
+    private const string Cut90 = "---- paper cut at 90 percent ----\n";
+
+    public Sample4Tests() : base(new Sample4::CSharp_Sample1.FormMain()) { }
+
+    private PosPrinter Printer { get { return Field<PosPrinter>("_posprinter"); } }
+
+    [Fact]
+    public void Open_OpensClaimsAndEnablesThePrinterOnce_AndShowsItsCharacterSet()
+    {
+        Assert.Equal(new[] { "Open successfully" }, Click("btnOpen"));
+        Assert.True(Printer.DeviceEnabled);
+        Assert.Equal("437", Field<System.Windows.Forms.TextBox>("textBoxCharacterSet").Text);
+        Assert.Equal(new[] { "Already Open" }, Click("btnOpen"));
+    }
+
+    [Fact]
+    public void Open_WithNoName_ShowsTheException()
+    {
+        Type("textLDN", "");
+        Assert.Equal(new[] { "Intentionally thrown PosControlException" }, Click("btnOpen"));
+    }
+
+    [Fact]
+    public void Print_PrintsTheContentsInTheCharacterSetOfTheBox()
+    {
+        Click("btnOpen");
+        Type("textBoxContents", "Café");
+        Type("textBoxCharacterSet", "866");
+        Click("btnPrint");
+        Assert.Equal("Caf?\n", Paper);
+        Assert.Equal(866, Printer.CharacterSet);
+    }
+
+    [Fact]
+    public void CutPaperFunction_CutsAt90Percent()
+    {
+        Click("btnOpen");
+        Click("btnCutPaperFunction");
+        Assert.Equal(Cut90, Paper);
+    }
+
+    [Fact]
+    public void CutPaperEscSequence_CutsAt90Percent()
+    {
+        Click("btnOpen");
+        Click("btnCutPaperEscCmd");
+        Assert.Equal(Cut90, Paper);
+    }
+
+    [Fact]
+    public void GetCharacterSetList_ShowsTheListCommaSeparated()
+    {
+        Click("btnOpen");
+        Click("btnGetCharacterSetList");
+        Assert.Equal(string.Join(",", Printer.CharacterSetList), Field<System.Windows.Forms.TextBox>("textBoxCharacterSetList").Text);
+    }
+
+    [Fact]
+    public void SetCharacterSet_ThenGetCharacterSet_ReadsItBack()
+    {
+        Click("btnOpen");
+        Type("textBoxCharacterSet", "1252");
+        Click("btnSetCharacterSet");
+        Type("textBoxCharacterSet", "");
+        Click("btnGetCharacterSet");
+        Assert.Equal("1252", Field<System.Windows.Forms.TextBox>("textBoxCharacterSet").Text);
+    }
+
+    [Fact]
+    public void SetCharacterSet_WithNoNumber_AsksForANumber()
+    {
+        Click("btnOpen");
+        Type("textBoxCharacterSet", "abc");
+        Assert.Equal(new[] { "Input number only" }, Click("btnSetCharacterSet"));
+        Assert.Equal(437, Printer.CharacterSet);
+    }
+
+    [Fact]
+    public void Close_ReleasesAndClosesThePrinter_AndOpenWorksAgain()
+    {
+        Click("btnOpen");
+        PosPrinter first = Printer;
+        Click("btnClose");
+        Assert.False(first.DeviceEnabled);
+        Assert.Equal(new[] { "Open successfully" }, Click("btnOpen"));
+    }
+
+    [Fact]
+    public void Exit_ReleasesAndClosesThePrinterAndEndsTheProgram()
+    {
+        Assert.True(RunUntilEnd(() => { Click("btnOpen"); Click("btnExit"); }));
+        Assert.False(Printer.DeviceEnabled);
+    }
+
+    [Fact]
+    public void ClosingTheWindow_ReleasesAndClosesThePrinterAndEndsTheProgram()
+    {
+        Assert.True(RunUntilEnd(() => { Click("btnOpen"); Form.Close(); }));
+        Assert.False(Printer.DeviceEnabled);
+    }
+}
