@@ -1,5 +1,6 @@
 extern alias Sample4;
 
+using System.Windows.Forms;
 using Microsoft.PointOfService;
 using Xunit;
 
@@ -16,7 +17,7 @@ public class Sample4Tests : FormDriver
     {
         Assert.Equal(new[] { "Open successfully" }, Click("btnOpen"));
         Assert.True(Printer.DeviceEnabled);
-        Assert.Equal("437", Field<System.Windows.Forms.TextBox>("textBoxCharacterSet").Text);
+        Assert.Equal("437", Field<TextBox>("textBoxCharacterSet").Text);
         Assert.Equal(new[] { "Already Open" }, Click("btnOpen"));
     }
 
@@ -59,7 +60,7 @@ public class Sample4Tests : FormDriver
     {
         Click("btnOpen");
         Click("btnGetCharacterSetList");
-        Assert.Equal(string.Join(",", Printer.CharacterSetList), Field<System.Windows.Forms.TextBox>("textBoxCharacterSetList").Text);
+        Assert.Equal(string.Join(",", Printer.CharacterSetList), Field<TextBox>("textBoxCharacterSetList").Text);
     }
 
     [Fact]
@@ -70,7 +71,7 @@ public class Sample4Tests : FormDriver
         Click("btnSetCharacterSet");
         Type("textBoxCharacterSet", "");
         Click("btnGetCharacterSet");
-        Assert.Equal("1252", Field<System.Windows.Forms.TextBox>("textBoxCharacterSet").Text);
+        Assert.Equal("1252", Field<TextBox>("textBoxCharacterSet").Text);
     }
 
     [Fact]
