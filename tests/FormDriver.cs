@@ -68,8 +68,11 @@ public abstract class FormDriver : IDisposable
         return bEnded;
     }
 
+    // Closes the form as the user does, so that the program lets its printer go for the next test.
     public void Dispose()
     {
+        if (!Form.IsDisposed)
+            Form.Close();
         Form.Dispose();
     }
 }

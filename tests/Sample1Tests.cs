@@ -32,6 +32,23 @@ public class Sample1Tests : FormDriver
     }
 
     [Fact]
+    public void Open_WhenAnotherApplicationHoldsThePrinter_ShowsWhyAndClosesIt()
+    {
+        OPOSPOSPrinterClass other = new OPOSPOSPrinterClass();
+        other.Open("SRP-770II");
+        other.ClaimDevice(500);
+        try
+        {
+            Assert.Equal(new[] { "OPOSPtrinter Claim Error : Another application holds the device" }, Click("btnOpen"));
+            Assert.Equal(OPOS_E_CLOSED, Printer.ClaimDevice(500));
+        }
+        finally
+        {
+            other.Close();
+        }
+    }
+
+    [Fact]
     public void PrintNormal_PrintsTheReceiptAtTheFirstWidth()
     {
         Click("btnOpen");

@@ -29,6 +29,24 @@ public class Sample4Tests : FormDriver
     }
 
     [Fact]
+    public void Open_WhenAnotherApplicationHoldsThePrinter_ShowsWhyAndClosesIt()
+    {
+        PosExplorer explorer = new PosExplorer();
+        PosPrinter other = explorer.CreateInstance(explorer.GetDevice(DeviceType.PosPrinter, "Type1"));
+        other.Open();
+        other.Claim(1000);
+        try
+        {
+            Assert.Equal(new[] { "Another application holds the device" }, Click("btnOpen"));
+            Assert.Equal(ErrorCode.Closed, Assert.Throws<PosControlException>(() => Printer.Claim(1000)).ErrorCode);
+        }
+        finally
+        {
+            other.Close();
+        }
+    }
+
+    [Fact]
     public void Print_PrintsTheContentsInTheCharacterSetOfTheBox()
     {
         Click("btnOpen");

@@ -10,7 +10,7 @@ namespace Microsoft.PointOfService
 
     public enum PrinterStation { Receipt = 2 }
 
-    public enum ErrorCode { NoHardware = 107 }
+    public enum ErrorCode { Closed = 101, NoHardware = 107, Timeout = 112 }
 
     public class PosControlException : Exception
     {
@@ -46,6 +46,8 @@ namespace Microsoft.PointOfService
     public class PosPrinter
     {
         private const int LineChars = 42;      // the stand-in printer's receipt width
+        private static PosPrinter _claimedBy;  // the instance that holds the printer; a second instance in the same program stands for another application
+        private bool _bIsOpened;
 
         public PosPrinter()
         {
@@ -56,18 +58,31 @@ namespace Microsoft.PointOfService
         public int[] CharacterSetList { get { return new int[] { 437, 850, 852, 858, 866, 949, 1252 }; } }
         public int CharacterSet { get; set; }
 
-        public void Open() { }
+        public void Open()
+        {
+            _bIsOpened = true;
+        }
 
-        public void Claim(int timeout) { }
+        public void Claim(int timeout)
+        {
+            if (!_bIsOpened)
+                throw new PosControlException("The device is not open", ErrorCode.Closed);
+            if (_claimedBy != null && _claimedBy != this)
+                throw new PosControlException("Another application holds the device", ErrorCode.Timeout);
+            _claimedBy = this;
+        }
 
         public void Release()
         {
+            if (_claimedBy == this)
+                _claimedBy = null;
             DeviceEnabled = false;
         }
 
         public void Close()
         {
-            DeviceEnabled = false;
+            Release();
+            _bIsOpened = false;
         }
 
         // Prints the data in the current character set: a character that the set lacks comes out as '?'.

@@ -15,9 +15,11 @@ namespace OposPOSPrinter_CCO
         private const int OPOS_SUCCESS = 0;
         private const int OPOS_E_CLOSED = 101;
         private const int OPOS_E_NOEXIST = 109;
+        private const int OPOS_E_TIMEOUT = 112;
         private const int PTR_SUE_IDLE = 1001;
         private const int PTR_TP_TRANSACTION = 11;
 
+        private static OPOSPOSPrinterClass _claimedBy;  // the control that holds the printer; a second control in the same program stands for another application
         private bool _bIsOpened;
         private StringBuilder _transaction;     // data held between the two TransactionPrint calls
         private int _nOutputID;
@@ -50,11 +52,19 @@ namespace OposPOSPrinter_CCO
                 ErrorString = "The device is not open";
                 return OPOS_E_CLOSED;
             }
+            if (_claimedBy != null && _claimedBy != this)
+            {
+                ErrorString = "Another application holds the device";
+                return OPOS_E_TIMEOUT;
+            }
+            _claimedBy = this;
             return OPOS_SUCCESS;
         }
 
         public int Close()
         {
+            if (_claimedBy == this)
+                _claimedBy = null;
             _bIsOpened = false;
             DeviceEnabled = false;
             return OPOS_SUCCESS;

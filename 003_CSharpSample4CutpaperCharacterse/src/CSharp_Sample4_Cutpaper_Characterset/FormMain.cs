@@ -35,8 +35,16 @@ namespace CSharp_Sample1
                 _posprinter = (PosPrinter)_explorer.CreateInstance(devInfo);
 
                 _posprinter.Open();
-                _posprinter.Claim(1000);      // 1 sec. timeout
-                _posprinter.DeviceEnabled = true;
+                try
+                {
+                    _posprinter.Claim(1000);      // 1 sec. timeout
+                    _posprinter.DeviceEnabled = true;
+                }
+                catch (PosControlException)
+                {
+                    _posprinter.Close();        // Close the device that opened but could not be claimed or enabled.
+                    throw;
+                }
             }
             catch (PosControlException pe)
             {

@@ -35,6 +35,7 @@ namespace CSharp_Sample1
                 else
                 {
                     strTmp = "OPOSPtrinter Claim Error : " + _OposPrinter.ErrorString;
+                    _OposPrinter.Close();		// Close the device that opened but could not be claimed.
                     MessageBox.Show(strTmp);
                     return false;
                 }
