@@ -29,8 +29,7 @@ namespace CSharp_Sample1
                 if (null == devInfo)
                 {
                     // Intentionally thrown PosControlException, exception code will be set to NoHardware
-                    const ErrorCode ecNoHardware = ErrorCode.NoHardware;
-                    throw new PosControlException("Intentionally thrown PosControlException", ecNoHardware);
+                    throw new PosControlException("Intentionally thrown PosControlException", ErrorCode.NoHardware);
                 }
                 _posprinter = (PosPrinter)_explorer.CreateInstance(devInfo);
 
@@ -91,8 +90,8 @@ namespace CSharp_Sample1
 
         private void SetCharacterSet()
         {
-            int arCharacterSetValue = 0;
-            bool bResult = Int32.TryParse(textBoxCharacterSet.Text, out arCharacterSetValue);
+            int nCharacterSetValue = 0;
+            bool bResult = Int32.TryParse(textBoxCharacterSet.Text, out nCharacterSetValue);
 
             if (!bResult)
             {
@@ -100,7 +99,7 @@ namespace CSharp_Sample1
                 return;
             }
 
-            _posprinter.CharacterSet = arCharacterSetValue;
+            _posprinter.CharacterSet = nCharacterSetValue;
         }
 
 
