@@ -129,16 +129,16 @@ namespace CSharp_Sample1
             strOutput = strOutput + ESC + "|N" + ESC + "|cATime : " + strNowTime + CRLF;
 
             // Set one of the size 23(Min) and 57(Max) from printer's model
-            string str1;
-            int n1;
-            int n2;
+            string strRecLineCharsList;
+            int nFirstLineChars;
+            int nSecondLineChars;
             
             //PrintNormal to print normal receipt
-            str1 = _OposPrinter.RecLineCharsList;    // "23,35,57";
-            n1 = int.Parse(str1.Substring(0, 2));    // "23"
-            n2 = int.Parse(str1.Substring(3, 2));    // "35"
+            strRecLineCharsList = _OposPrinter.RecLineCharsList;    // "23,35,57";
+            nFirstLineChars = int.Parse(strRecLineCharsList.Substring(0, 2));    // "23"
+            nSecondLineChars = int.Parse(strRecLineCharsList.Substring(3, 2));    // "35"
             
-            _OposPrinter.RecLineChars = n1;          // Specify number of text characters of printing line as the minimum 23 characters.
+            _OposPrinter.RecLineChars = nFirstLineChars;          // Specify number of text characters of printing line as the minimum 23 characters.
 
             _OposPrinter.AsyncMode = chkAsyncMode.Checked; // Set the asynchronous mode from the check box.
 
@@ -157,9 +157,9 @@ namespace CSharp_Sample1
             DateTime today;
             string strTodayDate;
             string strNowTime;
-            string str1;
-            int n1;
-            int n2;
+            string strRecLineCharsList;
+            int nFirstLineChars;
+            int nSecondLineChars;
 
             today = DateTime.Now;                       //현재 시스템 시간(로컬시간) Current system time(local time)
             strTodayDate = today.ToString("MM-dd-yyyy");//시간을 문자열로 변환 Convert time into string
@@ -170,11 +170,11 @@ namespace CSharp_Sample1
 
             // Set one of the size 23(Min) and 57(Max) from printer's model
             //PrintNormal to print normal receipt
-            str1 = _OposPrinter.RecLineCharsList;    // "23,35,57";
-            n1 = int.Parse(str1.Substring(0, 2));    // "23"
-            n2 = int.Parse(str1.Substring(3, 2));    // "35"
+            strRecLineCharsList = _OposPrinter.RecLineCharsList;    // "23,35,57";
+            nFirstLineChars = int.Parse(strRecLineCharsList.Substring(0, 2));    // "23"
+            nSecondLineChars = int.Parse(strRecLineCharsList.Substring(3, 2));    // "35"
 
-            _OposPrinter.RecLineChars = n2;          // Specify number of text characters of printing line as the second entry of the list.
+            _OposPrinter.RecLineChars = nSecondLineChars;          // Specify number of text characters of printing line as the second entry of the list.
             
             _OposPrinter.TransactionPrint(PTR_S_RECEIPT, PTR_TP_TRANSACTION);    //Set TransactionPrint mode
 
