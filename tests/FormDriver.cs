@@ -47,8 +47,14 @@ public abstract class FormDriver : IDisposable
             }
         };
         timer.Start();
-        Field<Button>(button).PerformClick();
-        timer.Dispose();
+        try
+        {
+            Field<Button>(button).PerformClick();
+        }
+        finally
+        {
+            timer.Dispose();
+        }
         return messages;
     }
 

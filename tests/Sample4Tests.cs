@@ -93,12 +93,33 @@ public class Sample4Tests : FormDriver
     }
 
     [Fact]
-    public void SetCharacterSet_WithNoNumber_AsksForANumber()
+    public void SetCharacterSetAndPrint_WithNoNumberOrAnUnlistedOne_SayWhyAndKeepTheSet()
     {
         Click("btnOpen");
+        Type("textBoxContents", "x");
         Type("textBoxCharacterSet", "abc");
         Assert.Equal(new[] { "Input number only" }, Click("btnSetCharacterSet"));
+        Assert.Equal(new[] { "Input number only" }, Click("btnPrint"));
+        Type("textBoxCharacterSet", "999");
+        Assert.Equal(new[] { "The character set is not in CharacterSetList" }, Click("btnSetCharacterSet"));
+        Assert.Equal(new[] { "The character set is not in CharacterSetList" }, Click("btnPrint"));
         Assert.Equal(437, Printer.CharacterSet);
+        Assert.Equal("", Paper);
+    }
+
+    [Fact]
+    public void DeviceButtons_BeforeOpenAndAfterClose_DoNothing()
+    {
+        string[] buttons = { "btnPrint", "btnCutPaperFunction", "btnCutPaperEscCmd", "btnGetCharacterSetList", "btnGetCharacterSet", "btnSetCharacterSet" };
+        Type("textBoxContents", "x");
+        Type("textBoxCharacterSet", "437");
+        foreach (string button in buttons)
+            Assert.Empty(Click(button));
+        Click("btnOpen");
+        Click("btnClose");
+        foreach (string button in buttons)
+            Assert.Empty(Click(button));
+        Assert.Equal("", Paper);
     }
 
     [Fact]

@@ -10,7 +10,7 @@ namespace Microsoft.PointOfService
 
     public enum PrinterStation { Receipt = 2 }
 
-    public enum ErrorCode { Closed = 101, NoHardware = 107, Timeout = 112 }
+    public enum ErrorCode { Closed = 101, Illegal = 106, NoHardware = 107, Timeout = 112 }
 
     public class PosControlException : Exception
     {
@@ -48,6 +48,7 @@ namespace Microsoft.PointOfService
         private const int LineChars = 42;      // the stand-in printer's receipt width
         private static PosPrinter _claimedBy;  // the instance that holds the printer; a second instance in the same program stands for another application
         private bool _bIsOpened;
+        private int _nCharacterSet;
 
         public PosPrinter()
         {
@@ -56,7 +57,16 @@ namespace Microsoft.PointOfService
 
         public bool DeviceEnabled { get; set; }
         public int[] CharacterSetList { get { return new int[] { 437, 850, 852, 858, 866, 949, 1252 }; } }
-        public int CharacterSet { get; set; }
+        public int CharacterSet
+        {
+            get { return _nCharacterSet; }
+            set
+            {
+                if (Array.IndexOf(CharacterSetList, value) < 0)
+                    throw new PosControlException("The character set is not in CharacterSetList", ErrorCode.Illegal);
+                _nCharacterSet = value;
+            }
+        }
 
         public void Open()
         {

@@ -88,7 +88,7 @@ namespace CSharp_Sample1
             textBoxCharacterSet.Text = _posprinter.CharacterSet.ToString();
         }
 
-        private void SetCharacterSet()
+        private bool SetCharacterSet()
         {
             int nCharacterSetValue = 0;
             bool bResult = Int32.TryParse(textBoxCharacterSet.Text, out nCharacterSetValue);
@@ -96,10 +96,20 @@ namespace CSharp_Sample1
             if (!bResult)
             {
                 MessageBox.Show("Input number only");
-                return;
+                return false;
             }
 
-            _posprinter.CharacterSet = nCharacterSetValue;
+            try
+            {
+                _posprinter.CharacterSet = nCharacterSetValue;
+            }
+            catch (PosControlException pe)
+            {
+                MessageBox.Show(pe.Message);
+                return false;
+            }
+
+            return true;
         }
 
 
@@ -139,12 +149,24 @@ namespace CSharp_Sample1
 
         private void OnBtnPrint_Click(object sender, EventArgs e)
         {
-            _posprinter.CharacterSet = int.Parse(textBoxCharacterSet.Text);
-            _posprinter.PrintNormal(PrinterStation.Receipt, textBoxContents.Text);
+            if (false == _bIsOpened)
+            {
+                return;
+            }
+
+            if (true == SetCharacterSet())
+            {
+                _posprinter.PrintNormal(PrinterStation.Receipt, textBoxContents.Text);
+            }
         }
 
         private void OnBtnCutPaperFunction_Click(object sender, EventArgs e)
         {
+            if (false == _bIsOpened)
+            {
+                return;
+            }
+
             const int nCutPageFullCut = 90;
 
             _posprinter.CutPaper(nCutPageFullCut);
@@ -152,6 +174,11 @@ namespace CSharp_Sample1
 
         private void OnBtnCutPaperEscCmd_Click(object sender, EventArgs e)
         {
+            if (false == _bIsOpened)
+            {
+                return;
+            }
+
             const string EscChar = "\x001B";
             string sPaperCutCmd = EscChar + "|" + "90P";
 
@@ -159,16 +186,31 @@ namespace CSharp_Sample1
         }
         private void OnBtnGetCharacterSetList_Click(object sender, EventArgs e)
         {
+            if (false == _bIsOpened)
+            {
+                return;
+            }
+
             GetCharacterSetList();
         }
 
         private void OnBtnGetCharacterSet_Click(object sender, EventArgs e)
         {
+            if (false == _bIsOpened)
+            {
+                return;
+            }
+
             GetCharacterSet();
         }
 
         private void OnBtnSetCharacterSet_Click(object sender, EventArgs e)
         {
+            if (false == _bIsOpened)
+            {
+                return;
+            }
+
             SetCharacterSet();
         }
     }
